@@ -246,7 +246,7 @@ namespace MelneTec
 			pwm2RangeSliderControlSet.SelectedMax = Pwm2ControlConfig.PwmMaxValue;
 			if (Pwm2ControlConfig.PwmMinValue == 0) Pwm2ControlConfig.PwmMinValue = pwm2RangeSliderControlSet.Min;
 			pwm2RangeSliderControlSet.SelectedMin = Pwm2ControlConfig.PwmMinValue;
-			pwm2CsvCheckBox.Checked = Pwm2ControlConfig.IsAutoEnabled;
+			pwm2CsvCheckBox.Checked = Pwm2ControlConfig.IsCsvEnabled;
 			pwm2ComboBox.SelectedIndex = pwm2ComboBox.Items.IndexOf(Pwm2ControlConfig.Channel ?? "");
 			// Zero again means unset. For example, an empty config loads as a channel range of
 			// 1000..4000.

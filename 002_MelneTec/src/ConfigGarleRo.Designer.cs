@@ -65,7 +65,6 @@ namespace MelneTec
         private CheckBox pwm2AutoCheckBox;
         private TabPage fanControlPage;
         private GroupBox groupBox13;
-        private UserControls.FanSpeedUserControl fanSpeedUserControl1;
 
         private void InitializeComponent()
         {
@@ -3015,7 +3014,6 @@ namespace MelneTec
         private TabPage analogInputPage;
         private GroupBox groupBox12;
         private Label label1;
-        private UserControls.AnalogInputChannelConfig analogInputChannelConfig;
         private ComboBox selectAnalogChannelComboBox;
         private TabControl tabControl1;
         private TabPage relayControlPage;
@@ -3023,6 +3021,11 @@ namespace MelneTec
         private Label label31;
         private Label label47;
         private Label label4;
+        /// <summary>
+        /// Trigger signal, comparison and trigger point controls are numbered 0 to 7. The matching
+        /// on/off radio buttons, hotkey and press-hold check boxes, hotkey buttons and indicator
+        /// boxes are numbered 1 to 8. Index n in the first set pairs with n+1 in the second.
+        /// </summary>
         private ComboBox selectTriggerSignalComboBox0;
         private Label label7;
         private ComboBox compareComboBox0;
@@ -3080,6 +3083,10 @@ namespace MelneTec
         private Label label30;
         private TextBox textBox1;
         private Label label6;
+        /// <summary>
+        /// The hotkey text boxes follow the 0 to 7 numbering, while the hotkey buttons that go with
+        /// them run 1 to 8.
+        /// </summary>
         private TextBox textBox0;
         private Label label2;
         private Label label42;

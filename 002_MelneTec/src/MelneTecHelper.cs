@@ -7,7 +7,7 @@
  * relay outputs on signal thresholds, sets the fan PWMs from roller speed and writes the throttle
  * PWMs. A separate timer runs the on/off auto-blip cycle. Roller RPM also drives a shared
  * stopwatch whose time is added to the work hours, checked against service thresholds and saved to
- * the registry when the object is finalized.
+ * the registry when a run is banked and when the object is finalized.
  */
 #region Using directives
 using PluginContracts;
@@ -72,7 +72,7 @@ namespace MelneTec
 
         /// <summary>
         /// Accumulated dyno running time: loaded from the registry at construction, grown by
-        /// MeasureWorkTime and written back by the finalizer.
+        /// MeasureWorkTime and written back by it and by the finalizer.
         /// </summary>
         private TimeSpan DynoWorkTime;
         /// <summary>
@@ -625,9 +625,9 @@ namespace MelneTec
         private void SetDigitalChannel(int cardAddress, float triggerSignal, TriggerSetup triggerSetup, int outputChannel)
         {
             bool relayStatus = false;
-            // WarningLight and PressHold copy the relay state held by the view onto the hardware;
-            // the trigger comparison is not used for them.
-            if (triggerSetup.Mode == RelayMode.WarningLight || triggerSetup.Mode == RelayMode.PressHold)
+            // WarningLight, Hotkey and PressHold copy the relay state held by the view onto the
+            // hardware; the trigger comparison is not used for them.
+            if (triggerSetup.Mode == RelayMode.WarningLight || triggerSetup.Mode == RelayMode.Hotkey || triggerSetup.Mode == RelayMode.PressHold)
             {
                 // Each branch reads the hardware state first and writes only when it differs from
                 // the wanted state, so a steady state costs no output calls. The two-argument call
@@ -707,6 +707,7 @@ namespace MelneTec
                 // it.
                 this.DynoWorkTime = this.DynoWorkTime.Add(StopwatchProxy.Instance.Stopwatch.Elapsed);
                 StopwatchProxy.Instance.Stopwatch.Reset();
+                SaveWorkTimeToRegistry();
 
                 // The first warning comes at 475 h while Services is 0, and it increments Services
                 // so later runs use the 1975 h threshold. For example, 28 500 stored minutes (475

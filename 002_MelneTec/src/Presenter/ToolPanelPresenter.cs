@@ -309,7 +309,7 @@ namespace MelneTec.Presenter
 
         /// <summary>
         /// The configuration objects go into the view first, because later steps read their values
-        /// from the view. A NoLicense type disables both groups. The switch below then sets
+        /// from the view. A NoLicense or Demo type disables both groups. The switch below then sets
         /// thrGroupBox from the connection status alone, while pwm2GroupBox stays disabled.
         /// Example: NoLicense with BothCardsConnected leaves the throttle group enabled and the
         /// PWM2 group disabled.
@@ -327,7 +327,7 @@ namespace MelneTec.Presenter
             GroupBox pwm2GroupBox = this.FindControlByName<GroupBox>("pwm2GroupBox", true);
             GroupBox thrGroupBox = this.FindControlByName<GroupBox>("thrGroupBox", true);
 
-            if (configuration.LicenseModel.Type == LicenseType.NoLicense)
+            if (configuration.LicenseModel.Type == LicenseType.NoLicense || configuration.LicenseModel.Type == LicenseType.Demo)
             {
                 pwm2GroupBox.Enabled = false;
                 thrGroupBox.Enabled = false;
