@@ -64,6 +64,15 @@ namespace MelneTec
 			compareComboBox5.SelectedIndex = compareComboBox5.FindString(triggerSetups[5].OperatationIsLessThan ? "<" : ">");
 			compareComboBox6.SelectedIndex = compareComboBox6.FindString(triggerSetups[6].OperatationIsLessThan ? "<" : ">");
 			compareComboBox7.SelectedIndex = compareComboBox7.FindString(triggerSetups[7].OperatationIsLessThan ? "<" : ">");
+			// The On or Off radio of each relay driven by its trigger shows the stored mode.
+			for (int i = 0; i < 8; i++)
+			{
+				if (triggerSetups[i].Mode == RelayMode.On || triggerSetups[i].Mode == RelayMode.Off)
+				{
+					string radioButtonName = (triggerSetups[i].Mode == RelayMode.On ? "onRadioButton" : "offRadioButton") + (i + 1);
+					((RadioButton)Controls.Find(radioButtonName, true)[0]).Checked = true;
+				}
+			}
 			// LoadPWM2 looks the channel up in these items, so this must run before it for the
 			// PWM2 channel to be selected.
 			pwm2ComboBox.Items.Clear();

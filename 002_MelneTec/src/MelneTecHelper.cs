@@ -541,12 +541,12 @@ namespace MelneTec
             //HANDLE STOPWATCH AND WORK TIME
             MeasureWorkTime(rollerRPM);
 
-            //IF ROLLER IS FROZEN FOR WHILE SET SPEED TO ZERO
-            CheckIfRpmRollerIsFreezed(rollerRPM);
-
             // Calculate fan speed from RPM with fan control and set on ui
             float fanSpeed = CalculateSpeedFromRPM(rollerRPM);
             _configGarleRo.view.SetFanSpeed(fanSpeed);
+
+            //IF ROLLER IS FROZEN FOR WHILE SET SPEED TO ZERO
+            CheckIfRpmRollerIsFreezed(rollerRPM);
         }
         /// <summary>
         /// Calculate fan ouput from fan speed and select sent board, sets pwm output level for fan
@@ -582,8 +582,9 @@ namespace MelneTec
                 SetPWM(1, 2, (int)settings.Pwm4CurrentValue, settings.FrequencyType);
             }
 
-            // When the tool panel reports a started auto-blip, the blip timer is armed from here.
-            if (_configGarleRo.view.ToolPanelPresenter?.AutoBlipperStarted ?? false)
+            // When the tool panel reports a started auto-blip, the blip timer is armed from here
+            // once; a running blip timer is left to finish its repetitions.
+            if ((_configGarleRo.view.ToolPanelPresenter?.AutoBlipperStarted ?? false) && !AutoBlipperTimer.Enabled)
             {
                 RunAutoBlipper();
             }

@@ -36,14 +36,14 @@ namespace MelneTec.Helpers
         /// </summary>
         public static List<Tuple<bool, bool>> LoadHotkeyBehaviorSetup()
         {
-            var flags = Load<List<bool>[]>(nameof(Settings.hotkeyBehaviorSetup))
-                ?? new[] { new List<bool>(new bool[RelayCount]), new List<bool>(new bool[RelayCount]) };
-            return flags[0].Zip(flags[1], Tuple.Create).ToList();
+            var pairs = Load<List<bool[]>>(nameof(Settings.hotkeyBehaviorSetup))
+                ?? Enumerable.Range(0, RelayCount).Select(i => new bool[2]).ToList();
+            return pairs.Select(pair => Tuple.Create(pair[0], pair[1])).ToList();
         }
 
         public static void SaveHotkeyBehaviorSetup(List<bool> hotkeysSetup, List<bool> pressHoldSetup)
         {
-            Save(nameof(Settings.hotkeyBehaviorSetup), new[] { hotkeysSetup, pressHoldSetup });
+            Save(nameof(Settings.hotkeyBehaviorSetup), hotkeysSetup.Zip(pressHoldSetup, (hotkey, pressHold) => new[] { hotkey, pressHold }).ToList());
         }
 
         /// <summary>
