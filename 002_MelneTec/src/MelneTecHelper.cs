@@ -708,7 +708,6 @@ namespace MelneTec
                 // it.
                 this.DynoWorkTime = this.DynoWorkTime.Add(StopwatchProxy.Instance.Stopwatch.Elapsed);
                 StopwatchProxy.Instance.Stopwatch.Reset();
-                SaveWorkTimeToRegistry();
 
                 // The first warning comes at 475 h while Services is 0, and it increments Services
                 // so later runs use the 1975 h threshold. For example, 28 500 stored minutes (475
@@ -724,6 +723,7 @@ namespace MelneTec
                     WasServicePopupShown = true;
                     MessageBox.Show($"The working time of the dynamometer is {(int)this.DynoWorkTime.TotalHours} hours. Contact Solnoro and schedule a service.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
+                SaveWorkTimeToRegistry();
             }
 
             // Timing starts as soon as the roller reports any positive RPM.
