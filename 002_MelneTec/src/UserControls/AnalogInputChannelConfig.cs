@@ -2,16 +2,16 @@
  * Edits the name, unit, gain, zero and offset of the ten analog input channels one channel at a
  * time, shows the selected channel's live raw count, and keeps the setup in the user settings.
  */
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using MelneTec.Properties;
+
 namespace MelneTec.UserControls
 {
-    using System.Collections.Generic;
-    using System.Globalization;
-    using System.IO;
-    using System.Linq;
-    using System.Windows.Forms;
-    using System.Xml.Serialization;
-    using MelneTec.Properties;
-
     public partial class AnalogInputChannelConfig : UserControl
     {
         private const int ChannelCount = 10;
