@@ -107,7 +107,10 @@ namespace MelneTec.Helpers
             return setupType == SetupType.THR ? nameof(Settings.thrSetup) : nameof(Settings.pwm2Setup);
         }
 
-        private static T Load<T>(string settingName) where T : class
+        /// <summary>
+        /// The setting's XML text read back, or null when nothing is saved.
+        /// </summary>
+        internal static T Load<T>(string settingName) where T : class
         {
             var text = (string)Settings.Default[settingName];
             if (string.IsNullOrEmpty(text))
@@ -121,7 +124,7 @@ namespace MelneTec.Helpers
             }
         }
 
-        private static void Save<T>(string settingName, T value)
+        internal static void Save<T>(string settingName, T value)
         {
             using (var writer = new StringWriter())
             {

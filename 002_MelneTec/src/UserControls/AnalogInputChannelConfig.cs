@@ -4,10 +4,9 @@
  */
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml.Serialization;
+using MelneTec.Helpers;
 using MelneTec.Properties;
 
 namespace MelneTec.UserControls
@@ -90,12 +89,7 @@ namespace MelneTec.UserControls
                 editedZero[i].ToString("R", CultureInfo.InvariantCulture),
                 editedOffset[i].ToString("R", CultureInfo.InvariantCulture)
             }).ToList();
-            using (var writer = new StringWriter())
-            {
-                new XmlSerializer(typeof(List<string[]>)).Serialize(writer, rows);
-                Settings.Default.analogSetup = writer.ToString();
-            }
-            Settings.Default.Save();
+            ConfigurationHelper.Save(nameof(Settings.analogSetup), rows);
         }
 
         /// <summary>
@@ -113,14 +107,7 @@ namespace MelneTec.UserControls
         /// </summary>
         private void LoadSetup()
         {
-            List<string[]> rows = null;
-            if (!string.IsNullOrEmpty(Settings.Default.analogSetup))
-            {
-                using (var reader = new StringReader(Settings.Default.analogSetup))
-                {
-                    rows = (List<string[]>)new XmlSerializer(typeof(List<string[]>)).Deserialize(reader);
-                }
-            }
+            var rows = ConfigurationHelper.Load<List<string[]>>(nameof(Settings.analogSetup));
 
             for (int i = 0; i < ChannelCount; i++)
             {
