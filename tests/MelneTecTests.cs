@@ -245,6 +245,11 @@ namespace Tests
                 DynoDataConnection.polledDataSet.RPM1 = 500;
                 Assert.True(session.PumpUntil(() => session.LastPwm(0, 1)?[0] == 209));
                 Assert.True(session.PumpUntil(() => session.LastPwm(0, 1)?[0] == 0));
+
+                // The panel's first opening keeps auto mode: 600 rpm gives 54 km/h, 98 %, 250.
+                Assert.True(session.Find<CheckBox>("autoCheckBox", session.OpenToolPanel()).Checked);
+                DynoDataConnection.polledDataSet.RPM1 = 600;
+                Assert.True(session.PumpUntil(() => session.LastPwm(0, 1)?[0] == 250));
             }
         }
 
@@ -270,6 +275,11 @@ namespace Tests
                 DynoDataConnection.polledDataSet.RPM1 = 501;
                 Assert.True(session.PumpUntil(() => session.LastPwm(0, 1)?[0] == 109));
                 Assert.Equal(2, session.LastPwm(0, 1)[1]);
+            }
+            // The new channel was stored with the max speed its page showed.
+            using (var next = new PluginSession(keepSettings: true))
+            {
+                next.WithDialogOpen(() => Assert.Equal(65, next.Find<NumericUpDown>("maxFanSpeedUpDown").Value));
             }
         }
 

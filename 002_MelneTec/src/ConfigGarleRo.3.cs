@@ -195,6 +195,8 @@ namespace MelneTec
 			if (toolPanelPresenter == null)
 			{
 				toolPanelPresenter = new ToolPanelPresenter(new ToolPanel());
+				// The new panel takes the dialog's fan modes before it is first shown.
+				UpdateFanSpeedConfig(false);
 			}
 			toolPanelPresenter.ShowView(configurationModel, _status);
 		}

@@ -270,7 +270,7 @@ namespace MelneTec.UserControls
                     FrequencyType = 1,
                     RollerRevolution = 1.6f,
                     FanMinSpeed = 10,
-                    FanMaxSpeed = 100
+                    FanMaxSpeed = 65
                 };
                 RPMChannelSetups.Add(newSetup);
             }
@@ -366,7 +366,7 @@ namespace MelneTec.UserControls
                     FrequencyType = 1,
                     RollerRevolution = 1.6f,
                     FanMinSpeed = 10,
-                    FanMaxSpeed = 100
+                    FanMaxSpeed = 65
                 };
                 RPMChannelSetups.Add(currentSetup);
             }
