@@ -4,6 +4,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DataConnection;
 using MelneTec;
@@ -159,6 +160,14 @@ namespace Tests
 
                 DynoDataConnection.polledDataSet.engineRPM = 999;
                 Assert.True(session.PumpUntil(() => !MelneTecHelper.ReadDigitalChannel(1, 5)));
+
+                // Tearing the plug-in down releases card 1's relays as well.
+                DynoDataConnection.polledDataSet.engineRPM = 3000;
+                Assert.True(session.PumpUntil(() => MelneTecHelper.ReadDigitalChannel(1, 5)));
+                session.Dispose();
+                typeof(MelneTecHelper).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(session.Plugin, null);
+                GC.SuppressFinalize(session.Plugin);
+                Assert.False(MelneTecHelper.ReadDigitalChannel(1, 5));
             }
         }
 
@@ -241,15 +250,30 @@ namespace Tests
                     session.Find<NumericUpDown>("rollerRevolutionUpDown").Value = 1.5m;
                     session.Find<CheckBox>("autoCheckBox").Checked = true;
                 });
-                // 500 rpm × 1.5 m × 60 / 1000 = 45 km/h, 45 / (65 − 10) = 82 %, 0.82 × 255 = 209.
+                // 500 rpm × 1.5 m × 60 / 1000 = 45 km/h, (45 − 10) / (65 − 10) = 64 %, 0.64 × 255 = 163.
                 DynoDataConnection.polledDataSet.RPM1 = 500;
-                Assert.True(session.PumpUntil(() => session.LastPwm(0, 1)?[0] == 209));
+                Assert.True(session.PumpUntil(() => session.LastPwm(0, 1)?[0] == 163));
                 Assert.True(session.PumpUntil(() => session.LastPwm(0, 1)?[0] == 0));
 
-                // The panel's first opening keeps auto mode: 600 rpm gives 54 km/h, 98 %, 250.
+                // A new channel picked in auto mode gets one setup; its minimum of 70, above the
+                // other channel's maximum, loads again when it is picked again.
+                session.WithDialogOpen(() =>
+                {
+                    var input = session.Find<ComboBox>("fanSpeedInputComboBox");
+                    input.SelectedItem = "RPM 2";
+                    session.Find<NumericUpDown>("maxFanSpeedUpDown").Value = 200;
+                    session.Find<NumericUpDown>("minFanSpeedUpDown").Value = 70;
+                    input.SelectedItem = "RPM 1";
+                    input.SelectedItem = "RPM 2";
+                    Assert.Equal(70, session.Find<NumericUpDown>("minFanSpeedUpDown").Value);
+                    input.SelectedItem = "RPM 1";
+                });
+                Assert.Single(session.Dialog.FanSpeedUserControl.RPMChannelSetups, setup => setup.ChannelName == "RPM 2");
+
+                // The panel's first opening keeps auto mode: 600 rpm gives 54 km/h, 80 %, 204.
                 Assert.True(session.Find<CheckBox>("autoCheckBox", session.OpenToolPanel()).Checked);
                 DynoDataConnection.polledDataSet.RPM1 = 600;
-                Assert.True(session.PumpUntil(() => session.LastPwm(0, 1)?[0] == 250));
+                Assert.True(session.PumpUntil(() => session.LastPwm(0, 1)?[0] == 204));
             }
         }
 
@@ -276,10 +300,13 @@ namespace Tests
                 Assert.True(session.PumpUntil(() => session.LastPwm(0, 1)?[0] == 109));
                 Assert.Equal(2, session.LastPwm(0, 1)[1]);
             }
-            // The new channel was stored with the max speed its page showed.
+            // The new channel was stored with the max speed its page showed; a new setup list for
+            // the selected channel is loaded into the page.
             using (var next = new PluginSession(keepSettings: true))
             {
                 next.WithDialogOpen(() => Assert.Equal(65, next.Find<NumericUpDown>("maxFanSpeedUpDown").Value));
+                next.Dialog.FanSpeedUserControl.UpdateFanConfig(new[] { new RPMChannelSetup { ChannelName = "RPM 1", FrequencyType = 1, RollerRevolution = 1.5f, FanMinSpeed = 20, FanMaxSpeed = 80 } });
+                Assert.Equal(80, next.Dialog.FanSpeedUserControl.MaxFanSpeed);
             }
         }
 
@@ -297,6 +324,10 @@ namespace Tests
                     text.Text = "150";
                     PluginSession.Raise(text, "OnLeave", EventArgs.Empty);
                     Assert.Equal("60", text.Text);
+                    // Ticking Auto snaps the bar back to the last typed power.
+                    session.Find<TrackBar>("pwm2TrackBar").Value = 20;
+                    session.Find<CheckBox>("pwm2AutoCheckBox").Checked = true;
+                    Assert.Equal(60, session.Find<TrackBar>("pwm2TrackBar").Value);
                 });
                 // 60 % of 0..255 is 153.
                 Assert.True(session.PumpUntil(() => session.LastPwm(0, 2)?[0] == 153));

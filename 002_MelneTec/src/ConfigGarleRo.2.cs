@@ -384,10 +384,10 @@ namespace MelneTec
                     // Speeds below MinFanSpeed give 0 in auto and max-out modes.
                     if (fanSpeed >= fanSpeedUserControl1.MinFanSpeed)
                     {
-                        // The speed is divided by the span between max and min fan speed and
-                        // capped at 100. With min 1000, max 3000 and speed 1500, 1500 / 2000 × 100
-                        // = 75.
-                        var percentage = (int)Math.Round((fanSpeed / (fanSpeedUserControl1.MaxFanSpeed - fanSpeedUserControl1.MinFanSpeed)) * 100);
+                        // The speed above the minimum is divided by the span between max and min
+                        // fan speed and capped at 100. With min 1000, max 3000 and speed 1500,
+                        // 500 / 2000 × 100 = 25.
+                        var percentage = (int)Math.Round(((fanSpeed - fanSpeedUserControl1.MinFanSpeed) / (fanSpeedUserControl1.MaxFanSpeed - fanSpeedUserControl1.MinFanSpeed)) * 100);
                         toolPanelPresenter.CurrentTrackBarValue = (percentage <= 100) ? percentage : 100;
                     }
                     else
@@ -404,8 +404,8 @@ namespace MelneTec
                 }
                 else
                 {
-                    // In manual mode a zero speed gives 0 directly. Other speeds use the same span
-                    // scaling, with no minimum-speed check.
+                    // In manual mode a zero speed gives 0 directly. Other speeds are divided by the
+                    // span alone, with no minimum-speed check.
                     var percentage = (fanSpeed != 0f) ? (int)Math.Round((fanSpeed / (fanSpeedUserControl1.MaxFanSpeed - fanSpeedUserControl1.MinFanSpeed)) * 100) : 0;
                     toolPanelPresenter.CurrentPercentagePower = (percentage <= 100) ? percentage : 100;
                 }
@@ -418,8 +418,8 @@ namespace MelneTec
                     if (fanSpeed >= fanSpeedUserControl1.MinFanSpeed)
                     {
                         // Same scaling as the presenter branch: with min 1000, max 3000 and speed
-                        // 4000 the raw value is 200, capped to 100.
-                        var percentage = (int)Math.Round((fanSpeed / (fanSpeedUserControl1.MaxFanSpeed - fanSpeedUserControl1.MinFanSpeed)) * 100);
+                        // 4000 the raw value is 150, capped to 100.
+                        var percentage = (int)Math.Round(((fanSpeed - fanSpeedUserControl1.MinFanSpeed) / (fanSpeedUserControl1.MaxFanSpeed - fanSpeedUserControl1.MinFanSpeed)) * 100);
                         fanSpeedUserControl1.CurrentTrackBarValue = (percentage <= 100) ? percentage : 100;
                     }
                     else

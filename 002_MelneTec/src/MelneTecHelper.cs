@@ -837,8 +837,8 @@ namespace MelneTec
         ~MelneTecHelper()
         {
             // The finalizer runs on the finalizer thread at a time the runtime chooses. It banks
-            // the running stopwatch, saves hours and service count, releases card 0's digital
-            // outputs and zeroes all four PWM outputs.
+            // the running stopwatch, saves hours and service count, releases both cards' digital
+            // outputs, zeroes all four PWM outputs and closes the cards.
             if (StopwatchProxy.Instance.Stopwatch.IsRunning)
             {
                 StopwatchProxy.Instance.Stopwatch.Stop();
@@ -848,6 +848,7 @@ namespace MelneTec
             }
             SaveWorkTimeToRegistry();
             ClearAllDigital(0);
+            ClearAllDigital(1);
 
             try
             {
@@ -865,6 +866,7 @@ namespace MelneTec
             catch
             {
             }
+            CloseDevices();
         }
 
         #region IDataIOProvider implementation
@@ -1052,10 +1054,10 @@ namespace MelneTec
             }
             else
             {
-                // When the key doesn't exist, it is created with both values set to 0.
+                // When the key doesn't exist, it is created with both values.
                 key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\SolnoRo", true);
-                key.SetValue(@"DynoWorkTimeInMinutes", 0);
-                key.SetValue(@"Services", 0);
+                key.SetValue(@"DynoWorkTimeInMinutes", (int)this.DynoWorkTime.TotalMinutes);
+                key.SetValue(@"Services", Services);
                 key.Close();
             }
         }

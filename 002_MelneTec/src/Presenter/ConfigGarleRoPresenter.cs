@@ -232,10 +232,10 @@ namespace MelneTec.Presenter
         private void Pwm2AutoCheckBoxCheckedChanged(object sender, EventArgs e)
         {
             var checkBox = sender as CheckBox;
-            // The sync runs before IsAutoEnabled is updated, so the snap inside it follows the
-            // flag's previous value.
-            if (checkBox.Checked) Pwm2ValueTrackBarMouseUp(null,new MouseEventArgs(MouseButtons.Left,0,0,0,0));
+            // IsAutoEnabled is updated before the sync, so checking the box snaps the track bar
+            // back to the last registered power.
             view.Pwm2ControlConfig.IsAutoEnabled = checkBox.Checked;
+            if (checkBox.Checked) Pwm2ValueTrackBarMouseUp(null,new MouseEventArgs(MouseButtons.Left,0,0,0,0));
         }
 
         private void RefreshConnectionButtonClicked(object sender, EventArgs e)
@@ -277,7 +277,7 @@ namespace MelneTec.Presenter
         private void Pwm2ChannelComboBoxValueChanged(object sender, EventArgs e)
         {
             var comboBox = sender as ComboBox;
-            view.Pwm2ControlConfig.Channel = comboBox.SelectedText;
+            view.Pwm2ControlConfig.Channel = comboBox.SelectedItem?.ToString();
         }
 
         /// <summary>

@@ -18,6 +18,11 @@ namespace MelneTec.UserControls
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                m_flareBrush.Dispose();
+                m_outline.Dispose();
+            }
             base.Dispose(disposing);
         }
 

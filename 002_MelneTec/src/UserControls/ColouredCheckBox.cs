@@ -1,9 +1,10 @@
 /*
  * A CheckBox that paints a 20-pixel lamp in its top-left corner on top of its standard drawing.
- * The lamp is a green circle when checked and a red one when unchecked, with a white highlight
- * that fades out and a black outline. The rectangles, highlight brush and pen are built once in
- * the constructor and reused on every paint. The colour setters turn White or Transparent into
- * Color.Empty, which tells OnPaint to skip the lamp.
+ * The lamp is an OnColour circle (green by default) when checked and an OffColour one (red) when
+ * unchecked, with a white highlight that fades out and a black outline. The rectangles, highlight
+ * brush and pen are built once in the constructor, reused on every paint and disposed with the
+ * control. The colour setters turn White or Transparent into Color.Empty, which tells OnPaint to
+ * skip the lamp.
  */
 using System.Drawing;
 using System.Windows.Forms;
@@ -68,12 +69,13 @@ namespace MelneTec.UserControls
             m_glint = new Rectangle(x + 4, y + 5, glintDiameter, glintDiameter);
 
             // pen used to define the outline colour
-            m_outline = new Pen(new SolidBrush(Color.Black), 1);
+            m_outline = new Pen(Color.Black, 1);
 
             // used to fade the colour of the flare effect
             System.Drawing.Drawing2D.GraphicsPath pth = new System.Drawing.Drawing2D.GraphicsPath();
             pth.AddEllipse(m_glint);
             m_flareBrush = new System.Drawing.Drawing2D.PathGradientBrush(pth);
+            pth.Dispose();
             m_flareBrush.CenterColor = Color.White;
             m_flareBrush.SurroundColors = new Color[] { Color.Transparent };
             // The centre colour covers the inner half of the ellipse before the fade toward the
@@ -88,10 +90,8 @@ namespace MelneTec.UserControls
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            // Every paint sets the colours back to green and red, centres the check glyph and
-            // disables the control, so clicks never toggle it.
-            OnColour = Color.Green;
-            OffColour = Color.Red;
+            // Every paint centres the check glyph and disables the control, so clicks never
+            // toggle it.
             this.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Enabled = false;
             base.OnPaint(e);
@@ -103,7 +103,7 @@ namespace MelneTec.UserControls
             {
                 if (OnColour != Color.Empty)
                 {
-                    g.FillEllipse(new SolidBrush(OnColour), m_circle);
+                    using (var brush = new SolidBrush(OnColour)) g.FillEllipse(brush, m_circle);
                     // The highlight and the outline are drawn after the fill so that they appear
                     // on top of it.
                     g.FillEllipse(m_flareBrush, m_glint);
@@ -114,7 +114,7 @@ namespace MelneTec.UserControls
             {
                 if (OffColour != Color.Empty)
                 {
-                    g.FillEllipse(new SolidBrush(OffColour), m_circle);
+                    using (var brush = new SolidBrush(OffColour)) g.FillEllipse(brush, m_circle);
                     g.FillEllipse(m_flareBrush, m_glint);
                     g.DrawEllipse(m_outline, m_circle);
                 }

@@ -77,10 +77,10 @@ namespace MelneTec.UserControls
                 _currentSpeed = value;
                 if (_currentSpeed > (float)minFanSpeedUpDown.Value)
                 {
-                    // Example with min 10 and max 65: speed 30 gives 30 / 55 * 100 = 54.5, rounded
-                    // to a track bar value of 55.
+                    // Example with min 10 and max 65: speed 30 gives (30 - 10) / 55 * 100 = 36.4,
+                    // rounded to a track bar value of 36.
                     var trackBarValue =
-                        (int)Math.Round(_currentSpeed / (float)(maxFanSpeedUpDown.Value - minFanSpeedUpDown.Value) * 100);
+                        (int)Math.Round((_currentSpeed - (float)minFanSpeedUpDown.Value) / (float)(maxFanSpeedUpDown.Value - minFanSpeedUpDown.Value) * 100);
                     actualFanSpeedTrackBar.Value = trackBarValue <= 100 ? trackBarValue : 100;
                 }
             }
@@ -244,7 +244,9 @@ namespace MelneTec.UserControls
 
                 this.rollerRevolutionUpDown.Value = (decimal)currentSetup.RollerRevolution;
                 // Each assignment fires its control's ValueChanged handler, which writes the same
-                // value back into this setup.
+                // value back into this setup. A minimum above the maximum shown so far needs the
+                // new maximum first, since each box bounds the other.
+                if ((decimal)currentSetup.FanMinSpeed > this.maxFanSpeedUpDown.Value) this.maxFanSpeedUpDown.Value = (decimal)currentSetup.FanMaxSpeed;
                 this.minFanSpeedUpDown.Value = (decimal)currentSetup.FanMinSpeed;
                 this.maxFanSpeedUpDown.Value = (decimal)currentSetup.FanMaxSpeed;
                 // Auto is applied before max-out, so if both are stored true the max-out handler
@@ -259,10 +261,9 @@ namespace MelneTec.UserControls
                 // channel is appended.
                 frequencyRadioButton1.Checked = true;
                 this.rollerRevolutionUpDown.Value = 1.6m;
+                if (10m > this.maxFanSpeedUpDown.Value) this.maxFanSpeedUpDown.Value = 65m;
                 this.minFanSpeedUpDown.Value = 10m;
                 this.maxFanSpeedUpDown.Value = 65m;
-                this.autoCheckBox.Checked = false;
-                this.maxOutCheckBox.Checked = false;
 
                 var newSetup = new RPMChannelSetup()
                 {
@@ -273,6 +274,10 @@ namespace MelneTec.UserControls
                     FanMaxSpeed = 65
                 };
                 RPMChannelSetups.Add(newSetup);
+                // The modes are cleared once the setup is in the list, so their handlers store
+                // into it instead of adding a second one.
+                this.autoCheckBox.Checked = false;
+                this.maxOutCheckBox.Checked = false;
             }
 
 
@@ -356,7 +361,6 @@ namespace MelneTec.UserControls
                 this.rollerRevolutionUpDown.Value = 1.6m;
                 this.minFanSpeedUpDown.Value = 10m;
                 this.maxFanSpeedUpDown.Value = 65m;
-                this.autoCheckBox.Checked = false;
                 this.maxOutCheckBox.Checked = false;
 
 
@@ -409,9 +413,11 @@ namespace MelneTec.UserControls
             }
 
             // With nothing selected the first channel is chosen, which runs the combo box handler
-            // and loads or creates that channel's setup.
+            // and loads or creates that channel's setup. Assigning the index already selected
+            // raises no change event, so a new list is loaded by calling the handler directly.
             var selectIndex = fanSpeedInputComboBox.SelectedIndex != -1 ? fanSpeedInputComboBox.SelectedIndex : 0;
-            fanSpeedInputComboBox.SelectedIndex = selectIndex;
+            if (channelSetups != null && fanSpeedInputComboBox.SelectedIndex == selectIndex) FanSpeedInputComboBox_SelectedIndexChanged(fanSpeedInputComboBox, EventArgs.Empty);
+            else fanSpeedInputComboBox.SelectedIndex = selectIndex;
         }
     }
 }

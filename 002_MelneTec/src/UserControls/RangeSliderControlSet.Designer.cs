@@ -205,6 +205,8 @@ namespace MelneTec.UserControls
         private void rangeSlider_ValueChanged(object sender, System.EventArgs e)
         {
             currentValLabel.Text = Value.ToString();
+            if (ValueChanged != null)
+                ValueChanged(this, null);
         }
 
         private void maxTB_Leave(object sender, System.EventArgs e)
@@ -260,11 +262,10 @@ namespace MelneTec.UserControls
             int newMax;
             if (int.TryParse((sender as System.Windows.Forms.TextBox).Text, out newMax))
             {
+                // Value is clamped only on Leave, once the typed number is complete.
                 if (newMax <= this.Max && newMax > this.SelectedMin)
                 {
                     this.SelectedMax = newMax;
-                    if (this.SelectedMax < this.Value)
-                        this.Value = this.SelectedMax;
                 }
             }
         }

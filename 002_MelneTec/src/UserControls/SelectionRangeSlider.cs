@@ -138,6 +138,9 @@ namespace MelneTec.UserControls
         private void SelectionRangeSlider_Paint(object sender, PaintEventArgs e)
         {
             e.Graphics.FillRectangle(Brushes.White, this.ClientRectangle);
+            // With Min equal to Max, as with the default limits, there is no range to map.
+            if (this.Max == this.Min)
+                return;
 
             // The multiplication comes before the division so integer precision is kept. With Min
             // 0, Max 255, Width 510 and SelectedMin 50, the selection starts at pixel 100.
