@@ -175,9 +175,8 @@ namespace MelneTec.UserControls
             get { return rangeSlider.Value; }
             set
             {
+                // The inner slider's ValueChanged handler raises this control's ValueChanged.
                 rangeSlider.Value = value;
-                if (ValueChanged != null)
-                    ValueChanged(this, null);
                 Invalidate();
             }
         }
