@@ -32,9 +32,9 @@ namespace MelneTec.Models
         /// </summary>
         public decimal CalculatePwmValue(int minTrim, int maxTrim, int thrPosition)
         {
-            var stueradAMaxMinusStueradAMin = (decimal)maxTrim - minTrim;
-            var indexDivideBy100 = (decimal)thrPosition / 100;
-            decimal result = stueradAMaxMinusStueradAMin * indexDivideBy100;
+            var trimRange = (decimal)maxTrim - minTrim;
+            var positionFraction = (decimal)thrPosition / 100;
+            decimal result = trimRange * positionFraction;
             result = result + minTrim;
             return result;
         }
