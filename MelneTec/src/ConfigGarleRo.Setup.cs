@@ -77,7 +77,7 @@ namespace MelneTec
             pwm3RangeSliderControlSet.MaxSelectionChanged += (object sender, EventArgs args) => BindEventHandler(sender, args, Pwm3MaxTrimValueChanged);
             pwm4RangeSliderControlSet.MinSelectionChanged += (object sender, EventArgs args) => BindEventHandler(sender, args, Pwm4MinTrimValueChanged);
             pwm4RangeSliderControlSet.MaxSelectionChanged += (object sender, EventArgs args) => BindEventHandler(sender, args, Pwm4MaxTrimValueChanged);
-            repetitionsUpDown.ValueChanged += (object sender, EventArgs args) => BindEventHandler(sender, args, RepetitonsNumericUpDownValueChanged);
+            repetitionsUpDown.ValueChanged += (object sender, EventArgs args) => BindEventHandler(sender, args, RepetitionsNumericUpDownValueChanged);
             thrPositionUpDown.ValueChanged += (object sender, EventArgs args) => BindEventHandler(sender, args, ThrPositionNumericUpDownValueChanged);
             onTimeUpDown.ValueChanged += (object sender, EventArgs args) => BindEventHandler(sender, args, OnTimeNumericUpDownValueChanged);
             offTimeUpDown.ValueChanged += (object sender, EventArgs args) => BindEventHandler(sender, args, OffTimeNumericUpDownValueChanged);

@@ -106,7 +106,7 @@ namespace MelneTec
 		public event EventHandler Pwm3MaxTrimValueChanged;
 		public event EventHandler Pwm4MinTrimValueChanged;
 		public event EventHandler Pwm4MaxTrimValueChanged;
-		public event EventHandler RepetitonsNumericUpDownValueChanged;
+		public event EventHandler RepetitionsNumericUpDownValueChanged;
 		public event EventHandler ThrPositionNumericUpDownValueChanged;
 		public event EventHandler OnTimeNumericUpDownValueChanged;
 		public event EventHandler OffTimeNumericUpDownValueChanged;

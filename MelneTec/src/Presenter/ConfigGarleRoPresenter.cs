@@ -65,7 +65,7 @@ namespace MelneTec.Presenter
             view.Pwm3MaxTrimValueChanged += Pwm3MaxTrimValueChanged;
             view.Pwm4MaxTrimValueChanged += Pwm4MaxTrimValueChanged;
             view.Pwm4MinTrimValueChanged += Pwm4MinTrimValueChanged;
-            view.RepetitonsNumericUpDownValueChanged += RepetitonsNumericUpDownValueChanged;
+            view.RepetitionsNumericUpDownValueChanged += RepetitionsNumericUpDownValueChanged;
             view.ThrPositionNumericUpDownValueChanged += ThrPositionNumericUpDownValueChanged;
             view.OnTimeNumericUpDownValueChanged += OnTimeNumericUpDownValueChanged;
             view.OffTimeNumericUpDownValueChanged += OffTimeNumericUpDownValueChanged;
@@ -100,7 +100,7 @@ namespace MelneTec.Presenter
             if (sender is NumericUpDown) view.ThrControlConfig.ThrPositionAutoBlipper = (int)((NumericUpDown)sender).Value;
         }
 
-        private void RepetitonsNumericUpDownValueChanged(object sender, EventArgs e)
+        private void RepetitionsNumericUpDownValueChanged(object sender, EventArgs e)
         {
             if (sender is NumericUpDown) view.ThrControlConfig.RepetitionsAutoBlipper = (int)((NumericUpDown)sender).Value;
         }
@@ -168,20 +168,20 @@ namespace MelneTec.Presenter
         /// </summary>
         private void Pwm2MinTrimUpDownValueChanged(object sender, EventArgs e)
         {
-            var value = sender as UserControls.RangeSliderControlSet;
-            view.Pwm2ControlConfig.PwmMinValue = value.SelectedMin;
-            decimal trackValue = view.Pwm2ControlConfig.PwmCurrentValue;
+            var sliderSet = sender as UserControls.RangeSliderControlSet;
+            view.Pwm2ControlConfig.PwmMinValue = sliderSet.SelectedMin;
+            int trackValue = view.Pwm2ControlConfig.PwmCurrentValue;
             // Value is written only when it differs, so an unchanged marker triggers no extra
             // update.
-            if(value.Value != (int)trackValue) value.Value = (int)trackValue;
+            if(sliderSet.Value != trackValue) sliderSet.Value = trackValue;
         }
 
         private void Pwm2MaxTrimUpDownValueChanged(object sender, EventArgs e)
         {
-            var value = sender as UserControls.RangeSliderControlSet;
-            view.Pwm2ControlConfig.PwmMaxValue = value.SelectedMax;
-            decimal trackValue = view.Pwm2ControlConfig.PwmCurrentValue;
-            if (value.Value != (int)trackValue) value.Value = (int)trackValue;
+            var sliderSet = sender as UserControls.RangeSliderControlSet;
+            view.Pwm2ControlConfig.PwmMaxValue = sliderSet.SelectedMax;
+            int trackValue = view.Pwm2ControlConfig.PwmCurrentValue;
+            if (sliderSet.Value != trackValue) sliderSet.Value = trackValue;
         }
 
         private void Pwm2FrequencyRadioButtonCheckedChanged(object sender, EventArgs e)
@@ -252,13 +252,13 @@ namespace MelneTec.Presenter
         /// </summary>
         private void Pwm2ChannelValueToChanged(object sender, EventArgs e)
         {
-            var value = sender as NumericUpDown;
-            int toValue = (int)value.Value;
+            var upDown = sender as NumericUpDown;
+            int toValue = (int)upDown.Value;
             int fromValue = view.Pwm2ControlConfig.ChannelValueFrom;
             // The revert writes Value again, which re-raises this handler with the stored To; that
             // value already passes the check.
             if (toValue > fromValue) view.Pwm2ControlConfig.ChannelValueTo = toValue;
-            else value.Value = view.Pwm2ControlConfig.ChannelValueTo;
+            else upDown.Value = view.Pwm2ControlConfig.ChannelValueTo;
         }
 
         /// <summary>
@@ -267,11 +267,11 @@ namespace MelneTec.Presenter
         /// </summary>
         private void Pwm2ChannelValueFromChanged(object sender, EventArgs e)
         {
-            var value = sender as NumericUpDown;
+            var upDown = sender as NumericUpDown;
             int toValue = view.Pwm2ControlConfig.ChannelValueTo;
-            int fromValue = (int)value.Value;
+            int fromValue = (int)upDown.Value;
             if (toValue > fromValue) view.Pwm2ControlConfig.ChannelValueFrom = fromValue;
-            else value.Value = view.Pwm2ControlConfig.ChannelValueFrom;
+            else upDown.Value = view.Pwm2ControlConfig.ChannelValueFrom;
         }
 
         private void Pwm2ChannelComboBoxValueChanged(object sender, EventArgs e)
@@ -301,35 +301,35 @@ namespace MelneTec.Presenter
         /// </summary>
         private void Pwm4MinTrimValueChanged(object sender, EventArgs e)
         {
-            var value = sender as UserControls.RangeSliderControlSet;
-            view.ThrControlConfig.Pwm4MinTrim = value.SelectedMin;
-            decimal trackValue = view.ThrControlConfig.CalculatePwmValue(value.SelectedMin, value.SelectedMax, view.ThrControlConfig.ThrPosition);
+            var sliderSet = sender as UserControls.RangeSliderControlSet;
+            view.ThrControlConfig.Pwm4MinTrim = sliderSet.SelectedMin;
+            decimal trackValue = view.ThrControlConfig.CalculatePwmValue(sliderSet.SelectedMin, sliderSet.SelectedMax, view.ThrControlConfig.ThrPosition);
             // Written only when it differs, which avoids re-setting an unchanged marker.
-            if (value.Value != (int)trackValue) value.Value = (int)trackValue;
+            if (sliderSet.Value != (int)trackValue) sliderSet.Value = (int)trackValue;
         }
 
         private void Pwm4MaxTrimValueChanged(object sender, EventArgs e)
         {
-            var value = sender as UserControls.RangeSliderControlSet;
-            view.ThrControlConfig.Pwm4MaxTrim = value.SelectedMax;
-            decimal trackValue = view.ThrControlConfig.CalculatePwmValue(value.SelectedMin, value.SelectedMax, view.ThrControlConfig.ThrPosition);
-            if (value.Value != (int)trackValue) value.Value = (int)trackValue;
+            var sliderSet = sender as UserControls.RangeSliderControlSet;
+            view.ThrControlConfig.Pwm4MaxTrim = sliderSet.SelectedMax;
+            decimal trackValue = view.ThrControlConfig.CalculatePwmValue(sliderSet.SelectedMin, sliderSet.SelectedMax, view.ThrControlConfig.ThrPosition);
+            if (sliderSet.Value != (int)trackValue) sliderSet.Value = (int)trackValue;
         }
 
         private void Pwm3MaxTrimValueChanged(object sender, EventArgs e)
         {
-            var value = sender as UserControls.RangeSliderControlSet;
-            view.ThrControlConfig.Pwm3MaxTrim = value.SelectedMax;
-            decimal trackValue = view.ThrControlConfig.CalculatePwmValue(value.SelectedMin, value.SelectedMax, view.ThrControlConfig.ThrPosition);
-            if (value.Value != (int)trackValue) value.Value = (int)trackValue;
+            var sliderSet = sender as UserControls.RangeSliderControlSet;
+            view.ThrControlConfig.Pwm3MaxTrim = sliderSet.SelectedMax;
+            decimal trackValue = view.ThrControlConfig.CalculatePwmValue(sliderSet.SelectedMin, sliderSet.SelectedMax, view.ThrControlConfig.ThrPosition);
+            if (sliderSet.Value != (int)trackValue) sliderSet.Value = (int)trackValue;
         }
 
         private void Pwm3MinTrimValueChanged(object sender, EventArgs e)
         {
-            var value = sender as UserControls.RangeSliderControlSet;
-            view.ThrControlConfig.Pwm3MinTrim = value.SelectedMin;
-            decimal trackValue = view.ThrControlConfig.CalculatePwmValue(value.SelectedMin, value.SelectedMax, view.ThrControlConfig.ThrPosition);
-            if(value.Value != (int)trackValue) value.Value = (int)trackValue;
+            var sliderSet = sender as UserControls.RangeSliderControlSet;
+            view.ThrControlConfig.Pwm3MinTrim = sliderSet.SelectedMin;
+            decimal trackValue = view.ThrControlConfig.CalculatePwmValue(sliderSet.SelectedMin, sliderSet.SelectedMax, view.ThrControlConfig.ThrPosition);
+            if(sliderSet.Value != (int)trackValue) sliderSet.Value = (int)trackValue;
         }
 
         /// <summary>
@@ -500,7 +500,7 @@ namespace MelneTec.Presenter
             var index = StringOperationHelper.GetDigitFromString(control.Name);
             // "<" sets less-than; any other item, or no selection, stores false.
             if(control.Name.Contains("compareComboBox"))
-                view.TriggerSetups[index].OperatationIsLessThan = control.SelectedItem?.ToString() == "<" ? true : false;
+                view.TriggerSetups[index].OperatationIsLessThan = control.SelectedItem?.ToString() == "<";
         }
 
         /// <summary>
@@ -743,7 +743,6 @@ namespace MelneTec.Presenter
         /// </summary>
         private void SaveHotkeySetup()
         {
-            var ci = new System.Globalization.CultureInfo("en");
             var sb = new StringBuilder();
 
             // Hotkeys Combinations

@@ -64,7 +64,7 @@ namespace MelneTec.Views.Interfaces
         event EventHandler Pwm3MaxTrimValueChanged;
         event EventHandler Pwm4MinTrimValueChanged;
         event EventHandler Pwm4MaxTrimValueChanged;
-        event EventHandler RepetitonsNumericUpDownValueChanged;
+        event EventHandler RepetitionsNumericUpDownValueChanged;
         event EventHandler ThrPositionNumericUpDownValueChanged;
         event EventHandler OnTimeNumericUpDownValueChanged;
         event EventHandler OffTimeNumericUpDownValueChanged;
