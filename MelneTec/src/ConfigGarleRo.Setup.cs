@@ -249,10 +249,10 @@ namespace MelneTec
             var pressedKeys = keysConverter.ConvertToString(keyData);
             // FirstOrDefault on a dictionary returns a default KeyValuePair whose Key is null, so
             // a null key here means no hotkey matches the pressed combination.
-            var fillRelayNameGroup = _hotkeys.Where(t => t.Value == pressedKeys).FirstOrDefault().Key;
-            if (fillRelayNameGroup != null)
+            var buttonName = _hotkeys.Where(t => t.Value == pressedKeys).FirstOrDefault().Key;
+            if (buttonName != null)
             {
-                var button = this.Controls.Find(fillRelayNameGroup, true).FirstOrDefault();
+                var button = this.Controls.Find(buttonName, true).FirstOrDefault();
                 if (button is Button)
                 {
                     // The digit taken from the button name is the 1-based relay index. It picks

@@ -517,12 +517,12 @@ namespace MelneTec.Presenter
                 this.view.Timer.Start();
                 // Each Hotkeys key is a control name and its value is the text shown on that
                 // button; keys that do not name a Button are skipped.
-                foreach (var visibleHotkeys in this.view.Hotkeys)
+                foreach (var hotkey in this.view.Hotkeys)
                 {
-                    var currentButton = form.Controls.Find(visibleHotkeys.Key, true).FirstOrDefault();
+                    var currentButton = form.Controls.Find(hotkey.Key, true).FirstOrDefault();
                     if (currentButton is Button)
                     {
-                        ((Button)currentButton).Text = visibleHotkeys.Value;
+                        ((Button)currentButton).Text = hotkey.Value;
                     }
                 }
 
@@ -584,14 +584,14 @@ namespace MelneTec.Presenter
         {
             var keyUpCode = e.KeyCode.ToString();
 
-            var pressHoldCheckBoxesToUncheck =
+            var hotkeyButtonNames =
                 this.view.Hotkeys.Where(x => x.Value.Contains(keyUpCode)).Select(k => k.Key).ToList();
 
             var form = (Form)sender;
 
-            foreach (var checkboxName in pressHoldCheckBoxesToUncheck)
+            foreach (var buttonName in hotkeyButtonNames)
             {
-                var currentButton = form.Controls.Find(checkboxName, true).FirstOrDefault();
+                var currentButton = form.Controls.Find(buttonName, true).FirstOrDefault();
                 if (currentButton is Button)
                 {
                     var index = int.Parse(new string(((Button)currentButton).Name.Where(t => char.IsDigit(t)).ToArray()));
