@@ -60,7 +60,7 @@ namespace MelneTec.UserControls
 
             // 20 × 0.42857142857142855 is about 8.57, which the cast truncates to 8, so the
             // highlight is an 8-pixel circle at (4,5).
-            int glintDiameter = (int)((float)lightDiameter * 0.42857142857142855);
+            int glintDiameter = (int)(lightDiameter * 0.42857142857142855);
 
             // oval rectangle used to draw the 'light'
             m_circle = new Rectangle(x, y, lightDiameter, lightDiameter);
