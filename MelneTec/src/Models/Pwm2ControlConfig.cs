@@ -14,7 +14,7 @@ namespace MelneTec.Models
         public int PwmCurrentValue
         {
             // The cast truncates toward zero, so 200 × 0.333 + 50 = 116.6 becomes 116.
-            get { return (int)(PwmValueRange * (PercentageValue / (float)100) + PwmMinValue); }
+            get { return (int)(PwmValueRange * (PercentageValue / 100) + PwmMinValue); }
         }
 
         public string Channel { get; set; } 
@@ -45,7 +45,7 @@ namespace MelneTec.Models
                 }
 
                 // Example: From 10, To 30 and ChannelValue 15 give (15 − 10) / 20 × 100 = 25.
-                return ((ChannelValue - ChannelValueFrom)/(float)ChannelValueRange)*100;
+                return ((ChannelValue - ChannelValueFrom)/ChannelValueRange)*100;
             }
         }
 
