@@ -1,5 +1,5 @@
 /*
- * The MelneTec jobs, run through the plug-in as the host composes it, with the VM167 stand-in.
+ * What the MelneTec plug-in does, run through it as the host composes it, with the VM167 stand-in.
  */
 using System;
 using System.Drawing;
